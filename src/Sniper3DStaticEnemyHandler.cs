@@ -1,0 +1,22 @@
+using UnityEngine;
+using System.Collections;
+
+public class Sniper3DStaticEnemyHandler : MonoBehaviour {
+
+	public EnemyScript[] StaticEnemies;
+
+	// Use this for initialization
+	IEnumerator Start () {
+		// Start runs as a coroutine, checking the flag once per frame.
+		while (!Constants.BeginPressed) {
+			yield return null;
+		}
+		foreach (EnemyScript en in StaticEnemies) 
+			en.StartStaticBehaviour ();
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+}
