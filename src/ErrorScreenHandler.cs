@@ -15,7 +15,6 @@ public class ErrorScreenHandler : MonoBehaviour {
     public void ShowErrorScreen(string message, System.Action retryFunction)
     {
         errorTxt.text = message;
-        // A null retryFunction makes the retry press throw before the screen hides.
         retryCall = retryFunction;
 		this.gameObject.GetComponent<AnimateTweenUsingPositionArray> ().MoveToPostion (0);
     }
@@ -32,7 +31,7 @@ public class ErrorScreenHandler : MonoBehaviour {
 	void ErrorRetryPressed()
     {
 		// Must run before HideErrorScreen, which replaces retryCall with an empty action.
-		retryCall.Invoke ();
+		retryCall?.Invoke ();
         HideErrorScreen();
     }
 }
